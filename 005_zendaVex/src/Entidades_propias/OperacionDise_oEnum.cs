@@ -1,0 +1,4 @@
+namespace zendaVex
+{
+    public enum OperacionDiseñoEnum { ABRIR, ABRIR_DISEÑO_GUARDADO, GUARDAR, GUARDAR_COMO, RESTAURAR_ORIGINAL}
+}

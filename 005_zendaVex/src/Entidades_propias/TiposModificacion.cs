@@ -1,0 +1,4 @@
+namespace zendaVex
+{
+    public enum TiposModificacion { Modificable, ModificableEnNuevos, ModificableEnExistentes, NoModificable }
+}

@@ -1,0 +1,4 @@
+namespace zendaVex
+{
+    public enum TiposPermisosEnum { Consultar, Nuevos, Eliminar, Modificar,Otros }
+}
