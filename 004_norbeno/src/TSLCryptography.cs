@@ -37,7 +37,7 @@ namespace norbeno
             if (LikeOperator.LikeString(sDate, "????-??-??", CompareMethod.Binary) | LikeOperator.LikeString(sDate, "????/??/??", CompareMethod.Binary))
                 return DateAndTime.DateSerial(Conversions.ToInteger(Strings.Left(sDate, 4)), Conversions.ToInteger(Strings.Mid(sDate, 6, 2)), Conversions.ToInteger (Strings.Mid(sDate, 9, 2)));
             else
-                if (Strings.Len(sDate) < 8)
+                if (Strings.Len(sDate) <= 8)
                 return DateAndTime.DateSerial(Conversions.ToInteger(Strings.Left(sDate, 4)), Conversions.ToInteger(Strings.Mid(sDate, 5, 2)), Conversions.ToInteger(Strings.Mid(sDate, 7, 2)));
             else
                 return new DateTime(Conversions.ToInteger(Strings.Left(sDate, 4)), Conversions.ToInteger(Strings.Mid(sDate, 5, 2)), Conversions.ToInteger(Strings.Mid(sDate, 7, 2)),Conversions.ToInteger(Strings.Mid(sDate, 9, 2)), Conversions.ToInteger(Strings.Mid(sDate, 11, 2)), Conversions.ToInteger(Strings.Mid(sDate, 13, 2)));

@@ -388,7 +388,7 @@ public static MySqlDbType GetMySQLType(Type sysType)
             else if (sysType == typeof(double))
                 tempGetMySQLType = MySqlDbType.Double;
             else if (sysType == typeof(float))
-                tempGetMySQLType = MySqlDbType.LongBlob;
+                tempGetMySQLType = MySqlDbType.Float;
             else if (sysType == typeof(byte[]))
                 tempGetMySQLType = MySqlDbType.Binary;
             else if (sysType == typeof(Guid))

@@ -248,11 +248,11 @@ namespace norbeno
 						do
 						{
 							cadSec = ApuntaFicheroLec.ReadLine();
-							arrSec = cadSec.Split('=');
 							if (Information.IsNothing(cadSec))
 							{
 								break;
 							}
+							arrSec = cadSec.Split('=');
 							if (Operators.CompareString(cadSec.Substring(0, 1), "[", false) == 0)
 							{
 								break;

@@ -53,7 +53,7 @@ namespace norbeno.Bancos.SEPA
                 sLinea += "19154";
                 sLinea += "001";
                 sLinea += Genericas.CalcularIdentificadorSEPA(Datos.Presentador.NIF, "ES", Datos.Presentador.Sufijo).PadRight(35, ' ');
-                sLinea += (Datos.Presentador.Nombre).ConvierteAAlfanumerico("ÁÉÍÓÚÜáéíóúü", "AEIOUUaeiouu", "ABCDEFGHIJKLMNÑOPQRSTUVWXYZabcdefghijklmnñopqrstuvwxyz0123456789,.").PadRight(70, ' ');
+                sLinea += (Datos.Presentador.Nombre).ConvierteAAlfanumerico("ÁÉÍÓÚÜáéíóúü", "AEIOUUaeiouu", "ABCDEFGHIJKLMNÑOPQRSTUVWXYZabcdefghijklmnñopqrstuvwxyz0123456789,.").Substring(0, Math.Min(Datos.Presentador.Nombre.Length, 70)).PadRight(70, ' ');
                 sLinea += FechaSEPA(Datos.FechaSoporte);
                 sLinea += "PRE" + FechaHoraSEPA(DateAndTime.Now) + Datos.ReferenciaIdentificativa.PadRight(13, ' ');
                 sLinea += Datos.Presentador.EntidadReceptora.PadRight(4, ' ');

@@ -402,6 +402,7 @@ namespace norbeno.Modelo190
         /// </summary>
         public RegistroPerceptor()
         {
+            this.TipoRegistro = "2";
             this.ModeloDeclaracion = "190";
             this.Ejercicio = "";
             this.NifDeclarante = "";

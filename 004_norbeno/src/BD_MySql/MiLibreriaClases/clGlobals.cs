@@ -1,0 +1,10 @@
+namespace norbeno
+{
+    public static class clGlobals
+    {
+    }
+
+    public static class clInfoConstans
+    {
+    }
+}

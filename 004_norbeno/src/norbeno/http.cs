@@ -1,0 +1,24 @@
+using System.IO;
+using System.Net;
+
+namespace norbeno
+{
+    public static class http
+    {
+        public static string EjecutaURL(string URL, bool IgnorarErroresCertificado, int MilisegundosTimeout)
+        {
+            var Peticion = (HttpWebRequest)WebRequest.Create(URL);
+            Peticion.Method = "GET";
+            Peticion.Timeout = MilisegundosTimeout;
+            if (IgnorarErroresCertificado)
+            {
+                Peticion.ServerCertificateValidationCallback = (Origen, Certificado, Cadena, Errores) => true;
+            }
+            using (var Respuesta = Peticion.GetResponse())
+            using (var sr = new StreamReader(Respuesta.GetResponseStream()))
+            {
+                return sr.ReadToEnd();
+            }
+        }
+    }
+}
