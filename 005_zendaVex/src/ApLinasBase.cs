@@ -493,7 +493,7 @@ namespace zendaVex
         /// </summary>
         public void Seleccionar(EditGridCellData Celda)
         {
-            if (Celda.Value != null && Celda.ToString() != "")
+            if (Celda.Value != null && Celda.Value.ToString() != "")
             {
                 EnlazarEventHandler handler = Enlazar;
                 if (handler != null) handler(Celda, false);
@@ -629,7 +629,7 @@ namespace zendaVex
 
         private void Contexto_SavingChanges(object sender, System.EventArgs e)
         {
-            string nomUC = this.GetType().Name;
+            string nomUC = uc.GetType().Name;
 
             BDContexto.Contexto_SavingChanges(GrupoDocumentos, null, (string)DocPanel.Tag, nomUC, false, null);
         }

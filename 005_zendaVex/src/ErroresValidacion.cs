@@ -47,7 +47,7 @@ namespace zendaVex
             Errores = new List<ErrorValidacion>();
             this.PanelErrores = PanelErrores;
         }
-        public void AgregaError(ErrorValidacion ErrorValidacion, ValidationEventArgs e)
+        public void AgregaError(ErrorValidacion ErrorValidacion, ValidationEventArgs e = null)
         {
             {
                 IEnumerable<ErrorValidacion> list = from er in Errores

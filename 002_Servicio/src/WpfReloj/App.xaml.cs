@@ -2,7 +2,7 @@ using System;
 using System.Windows;
 namespace zendeZa
 {
-    internal class Application : System.Windows.Application
+    internal partial class Application : System.Windows.Application
     {
         public Application()
         {

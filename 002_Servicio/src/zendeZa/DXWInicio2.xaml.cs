@@ -321,6 +321,7 @@ namespace zendeZa
                 var t = DateTime.Now.AddSeconds(-1 * SegundosMinimosEntrePicadas);
                 var hora = DateTime.Now;
                 bool b = false;
+                bool ErrorSegundaFoto = false;
                 var msg = "";
 
                 if (bd.picadas.Any(x => x.tarjetas.EsMaestra == false && x.idTarjeta == idTarjeta && x.Hora > t && x.HoraAnulacion == null))
@@ -446,7 +447,7 @@ namespace zendeZa
                     }
                     catch (Exception)
                     {
-                        XMLEnHP.XMLEnHP.AñadeLog(norbeno.Enumeraciones.TipoLog.Avisos, "Posible error obtienendo 2ª fotografía de la cámara en picada nº " + Pica.idPicada, "Posible error obtienendo fotografía de la cámara en picada nº " + Pica.idPicada, null);
+                        ErrorSegundaFoto = true;
                     }
                 }
 
@@ -454,6 +455,7 @@ namespace zendeZa
 
                 bd.picadas.AddObject(Pica);
                 bd.SaveChanges();
+                if (ErrorSegundaFoto) XMLEnHP.XMLEnHP.AñadeLog(norbeno.Enumeraciones.TipoLog.Avisos, "Posible error obtienendo 2ª fotografía de la cámara en picada nº " + Pica.idPicada, "Posible error obtienendo fotografía de la cámara en picada nº " + Pica.idPicada, null);
 
                 if (!Procesos.DesactivarCamara && Pica.Imagen.Length < 6144) XMLEnHP.XMLEnHP.AñadeLog(norbeno.Enumeraciones.TipoLog.Avisos, "Posible error obtienendo fotografía de la cámara en picada nº " + Pica.idPicada, "Posible error obtienendo fotografía de la cámara en picada nº " + Pica.idPicada, null);
                 if (msg != "") throw new Exception(msg);

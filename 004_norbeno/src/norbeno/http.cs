@@ -5,15 +5,12 @@ namespace norbeno
 {
     public static class http
     {
-        public static string EjecutaURL(string URL, bool IgnorarErroresCertificado, int MilisegundosTimeout)
+        public static string EjecutaURL(string URL, bool SeguirRedirecciones, int MilisegundosTimeout)
         {
             var Peticion = (HttpWebRequest)WebRequest.Create(URL);
             Peticion.Method = "GET";
             Peticion.Timeout = MilisegundosTimeout;
-            if (IgnorarErroresCertificado)
-            {
-                Peticion.ServerCertificateValidationCallback = (Origen, Certificado, Cadena, Errores) => true;
-            }
+            Peticion.AllowAutoRedirect = SeguirRedirecciones;
             using (var Respuesta = Peticion.GetResponse())
             using (var sr = new StreamReader(Respuesta.GetResponseStream()))
             {

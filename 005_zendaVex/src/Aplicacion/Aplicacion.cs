@@ -23,7 +23,6 @@ using System.Windows.Data;
 using System.Windows.Input;
 using System.Windows.Media;
 using System.Windows.Threading;
-using CyvezoModels;
 using DevExpress.Mvvm;
 using DevExpress.Xpf.Bars;
 using DevExpress.Xpf.Core;
@@ -821,7 +820,7 @@ namespace zendaVex
 
                 //Obtiene controles TS
                 int NumeroObjetos = 0;
-                ObtieneControlesTS((DependencyObject)_uc.Content, ControlesTS, ObjetosContenedores, Lineas, ref NumeroObjetos);
+                ObtieneControlesTS((DependencyObject)_uc.Content, ControlesTS, ObjetosContenedores, Lineas, ref NumeroObjetos, Mayusculizar);
                 // Rearmamos el tabindex
                 ObjetosSeleccionables = ObjetosSeleccionables.OrderBy(os => os.TabIndex).Select(os => os).ToList();
             #endregion
@@ -927,12 +926,12 @@ namespace zendaVex
             try
             {
                 if (Estado == EstadosAplicacion.Nuevo)
-                    id = Contexto.GetType().GetProperty(_IAplicacion.CampoIndice);
+                    id = _uc.DataContext.GetType().GetProperty(_IAplicacion.CampoIndice).GetValue(_uc.DataContext, null);
             }
             catch (Exception ex)
             {
             }
-            BDContexto.Contexto_SavingChanges(GrupoDocumentos, null, Conversions.ToString(docpanel.Tag), uctype, nuevo, id);
+            if (docpanel is object) BDContexto.Contexto_SavingChanges(GrupoDocumentos, null, Conversions.ToString(docpanel.Tag), uctype, nuevo, id);
         }
 
         private void uc_PreviewKeyDown(object sender, System.Windows.Input.KeyEventArgs e)
@@ -1466,20 +1465,20 @@ namespace zendaVex
                         {
                             var tabc = (DXTabControl)hijo;
                             this.ObjetosContenedores.Add(hijo);
-                            ObtieneControlesTS((DependencyObject)hijo, ListaControles, ObjetosContenedores, Lineas, ref NumeroObjetos);
+                            ObtieneControlesTS((DependencyObject)hijo, ListaControles, ObjetosContenedores, Lineas, ref NumeroObjetos, Mayusculizar);
                         }
                         else if (hijo.GetType() == typeof(DXTabItem))
                         {
                             var ti = (DXTabItem)hijo;
                             if (ti.Content != null && ti.Visibility == System.Windows.Visibility.Visible)
-                                ObtieneControlesTS((DependencyObject)NewLateBinding.LateGet(hijo, null, "content", new object[] { }, null, null, null), ListaControles, ObjetosContenedores, Lineas, ref NumeroObjetos);
+                                ObtieneControlesTS((DependencyObject)NewLateBinding.LateGet(hijo, null, "content", new object[] { }, null, null, null), ListaControles, ObjetosContenedores, Lineas, ref NumeroObjetos, Mayusculizar);
                         }
                         else
                         {
                             if (hijo.GetType() == typeof(DevExpress.Xpf.LayoutControl.LayoutGroup))
                                 this.ObjetosContenedores.Add(hijo);
                             if (nc > 0)
-                                ObtieneControlesTS((DependencyObject)hijo, ListaControles, ObjetosContenedores, Lineas, ref NumeroObjetos);
+                                ObtieneControlesTS((DependencyObject)hijo, ListaControles, ObjetosContenedores, Lineas, ref NumeroObjetos, Mayusculizar);
                         }
                     }
 
@@ -1712,7 +1711,7 @@ namespace zendaVex
                     var val = (from ev in ErroresValidacion.Errores where ev.Tipo == ErrorType.Critical select ev);
                     if (val.Count() > 0) Cancelar = true;
                 }
-                if (!Cancelar & !(Estado == EstadosAplicacion.ModificandoRegistro))
+                if (!Cancelar & Estado == EstadosAplicacion.ModificandoRegistro)
                 {
                     if (DXMessageBox.Show("¿Está seguro de querer eliminar el registro?", "Atención", MessageBoxButton.YesNo) ==
                         MessageBoxResult.Yes)

@@ -138,7 +138,7 @@ namespace zendaVex
         private void Nuevo(object sender, ItemClickEventArgs e)
         {
             this.Aplicacion.ValidarControles = false;
-            Aplicacion.DocPanel.Tag = Aplicacion.GetType().Name + "." + Aplicacion.Titulo + ".NUEVO";
+            if (Aplicacion.DocPanel is object) Aplicacion.DocPanel.Tag = Aplicacion.GetType().Name + "." + Aplicacion.Titulo + ".NUEVO";
 
             Aplicacion.Estado = EstadosCyvezo.Nuevo;
             Aplicacion.ValidarControles = true;

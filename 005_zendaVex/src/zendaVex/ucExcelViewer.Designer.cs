@@ -17,7 +17,6 @@ namespace zendaVex {
     /// <summary>
     /// ucExcelViewer
     /// </summary>
-    [global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
     public partial class ucExcelViewer : System.Windows.Controls.UserControl, System.Windows.Markup.IComponentConnector {
         
         public ucExcelViewer(System.IO.Stream st, DevExpress.Spreadsheet.DocumentFormat formato) {

@@ -30,6 +30,7 @@ namespace zendaVex {
             BinaryClientFormatterSinkProvider clientProvider = new BinaryClientFormatterSinkProvider();
             
             TcpChannel canal = new TcpChannel(Props, clientProvider, servProvider);
+            ChannelServices.RegisterChannel(canal, false);
             RemotingConfiguration.RegisterWellKnownServiceType(
                 tipo, Nombre  + ".soap",
                 WellKnownObjectMode.Singleton);
@@ -48,7 +49,7 @@ namespace zendaVex {
         {
             try {
                 
-                return ObtieneDatosConexionCliente(FicheroConf,Peticion.ConstantesCliente.NombreServicio, Peticion.ServidorActivo.Localizacion,idGrupoBD,"");
+                return ObtieneDatosConexionClienteSinServicio(FicheroConf,Peticion.ConstantesCliente.NombreServicio, Peticion.ServidorActivo.Localizacion,idGrupoBD,"");
             }
             catch (Exception ex) {
                 throw new Exception(ex.Message, ex);
@@ -139,7 +140,7 @@ namespace zendaVex {
         
         public static norbeno.Datos.DatosConexionCliente ObtieneDatConexCliente(norbeno.Datos.DatosConfiguracionCliente Dcc, ref norbeno.Interfaces.IServicioNR sr,int idGrupoBD) {
             Exception Error = null;
-            sr = ObtieneObjetoServicioNR(Dcc.ServidorActivo.Servidor, Dcc.ServidorActivo.Puerto, Dcc.ConstantesCliente.NombreServicio);                        
+            sr = ObtieneObjetoServicioNR(Dcc.ServidorActivo.NombreServidor, Dcc.ServidorActivo.Puerto, Dcc.ConstantesCliente.NombreServicio);                        
             var dbs=sr.ObtieneDatosConexionCliente(Dcc,idGrupoBD,ref Error);
             if (Error!=null) throw Error;           
             return dbs;

@@ -10,25 +10,6 @@ namespace zendaVex
         AplicacionSinIndice
 
     }
-    /// <summary>
-    /// Interfaz que debe implementar la ventana aplicación.
-    /// </summary>
-    public interface IAplicacion
-    {
-        EstadosAplicacion EstableceDataContextPrincipal(bool Background = false, string Aplicacion = "", bool RegistroNuevo = false, object idRegistro = null);
-        void EstableceDataContextSecundarios(bool Background=false, string Aplicacion = "", bool RegistroNuevo = false, object idRegistro = null);
-        string CampoIndice { get; }
-        string idRegistroAplicacionActual { get; }
-        void EstableceTitulo();
-        string DescripcionRegistro { get; }
-        void Cargado();
-        object ObtieneBD();
-        norbeno.Datos.BBDD ObtieneConexionBD();
-        string NombreTablaBase { get; }
-        void EstableceAplicacion (Aplicacion ap);
-        Permisos ObtienePermisos();
-         
-    }
 
     
 }

@@ -24,7 +24,6 @@ namespace zendaVex
     using System.Windows.Input;
     using System.Windows.Media;
     using System.Windows.Media.Animation;
-    using tsUtilsPDF;
 
     [DesignerGenerated()]
     public partial class f : UserControl
@@ -153,7 +152,7 @@ namespace zendaVex
             try
             {
                 // Si la Aplicacion o el contexto han sido establecido y si el contexto es un ObjectContext
-                if (this._Aplicacion != null && this._Aplicacion.Contexto != null && this._Aplicacion.Contexto.GetType() == typeof(ObjectContext))
+                if (this._Aplicacion != null && this._Aplicacion.Contexto != null && this._Aplicacion.Contexto.GetType().BaseType == typeof(ObjectContext))
                 {
                     ObjectContext entity = (ObjectContext)this._Aplicacion.Contexto;
                     if (entity.Connection.State != System.Data.ConnectionState.Closed)        

@@ -131,7 +131,7 @@ namespace zendaVex
         public List<tsGridControl> Lineas { get; set; }
         public List<ObjetoSeleccionable> ObjetosSeleccionables { get; set; }
         public object ObjetoActual { get; set; }
-        public g ContenedorCL { get; set; }
+        public contenedorCyveZo ContenedorCL { get; set; }
         public object DataContext { get; set; }
         public string NombreTablaBase { get; set; }
         public ErroresValidacion ErroresValidacion { get; set; }
@@ -496,9 +496,9 @@ namespace zendaVex
                             tvvvv.ValidateRow += _tv_ValidateRow;
                             tvvvv.InvalidRowException += _tv_InvvalidRowException;
 
-                            foreach (GridColumn loopTo in tsgc.Columns)
+                            foreach (GridColumn loopTo5 in tsgc.Columns)
                             {
-                                GridColumn gcc = loopTo;
+                                GridColumn gcc = loopTo5;
                                 if (gcc.EditSettings is null)
                                     gcc.EditSettings = new TextEditSettings();
                                 var TipoES = gcc.EditSettings.GetType();
@@ -638,20 +638,23 @@ namespace zendaVex
                                     }
 
                                     var cs = new Tuple<object>(ObjetosSeleccionables[0].Objeto);
-                                    DocPanel.Caption = ContenedorCL.Aplicacion.Titulo + ". " + IApCL.ObtieneTituloPestaña();
-                                    if (OtrosParametros.ToLower().Contains("idap="))
+                                    if (DocPanel is object)
                                     {
-                                        string novedades = Rutinas.Ttagi(OtrosParametros.ToLower(), "idap");
-                                        DocPanel.Tag = novedades;
-                                    }
-                                    else
-                                    {
-                                        var aplicacion = uc.GetType().Name;
-                                        if (dcn.BasesDatos[NumeroBD].Tipo == norbeno.Enumeraciones.TipoBD.OracleODP)
-                                            DocPanel.Tag = aplicacion + "." + DataContext.GetType().GetProperty(IApCL.CampoIndice.ToUpper()).GetValue(DataContext, null);
+                                        DocPanel.Caption = ContenedorCL.Aplicacion.Titulo + ". " + IApCL.ObtieneTituloPestaña();
+                                        if (OtrosParametros.ToLower().Contains("idap="))
+                                        {
+                                            string novedades = Rutinas.Ttagi(OtrosParametros.ToLower(), "idap");
+                                            DocPanel.Tag = novedades;
+                                        }
                                         else
                                         {
-                                            DocPanel.Tag = aplicacion + "." + DataContext.GetType().GetProperty(IApCL.CampoIndice).GetValue(DataContext, null);
+                                            var aplicacion = uc.GetType().Name;
+                                            if (dcn.BasesDatos[NumeroBD].Tipo == norbeno.Enumeraciones.TipoBD.OracleODP)
+                                                DocPanel.Tag = aplicacion + "." + DataContext.GetType().GetProperty(IApCL.CampoIndice.ToUpper()).GetValue(DataContext, null);
+                                            else
+                                            {
+                                                DocPanel.Tag = aplicacion + "." + DataContext.GetType().GetProperty(IApCL.CampoIndice).GetValue(DataContext, null);
+                                            }
                                         }
                                     }
 
@@ -725,8 +728,11 @@ namespace zendaVex
 
                             case EstadosCyvezo.AplicacionSinIndice:
                                 {
-                                    DocPanel.Caption = ContenedorCL.Aplicacion.Titulo;
-                                    DocPanel.Tag = uc.GetType().Name;
+                                    if (DocPanel is object)
+                                    {
+                                        DocPanel.Caption = ContenedorCL.Aplicacion.Titulo;
+                                        DocPanel.Tag = uc.GetType().Name;
+                                    }
                                     if (EstableceGridCabeceraApSinIndice is object)
                                         EstableceGridCabeceraApSinIndice(ref GridCabeceraApSinIndice);
                                     ContenedorCL.btNuevo.IsVisible = false;                  // no hay opción de nuevo
@@ -1759,7 +1765,7 @@ namespace zendaVex
                 if (!apc.PermisosConcedidos.Consultar)
                     throw new TSException("No tiene permiso para abrir esta aplicación", "PERMISO_DENEGADO", null);
                 apc.Estado = EstadosCyvezo.SinDatos;
-                g contenedor = new g(apc, (UserControl)Aplicacion, null);
+                contenedorCyveZo contenedor = new contenedorCyveZo(apc, (UserControl)Aplicacion, null);
                 contenedor.btAyuda.IsVisible = FuncionAyuda is object;
                 contenedor.MenuDiseño.IsVisible = FuncionDiseño is object;
                 apc.ErroresValidacion = new ErroresValidacion(contenedor.lpMensajes);
@@ -1779,7 +1785,7 @@ namespace zendaVex
                 }
 
                 var nuevaVentana = new dxwGenerica();
-                nuevaVentana.Content = Aplicacion;
+                nuevaVentana.Content = contenedor;
                 if (DXSplashScreen.IsActive)
                     DXSplashScreen.Close();
                 ventana = nuevaVentana;
@@ -1886,7 +1892,7 @@ namespace zendaVex
                     if (!apc.PermisosConcedidos.Consultar)
                         throw new TSException("No tiene permiso para abrir esta aplicación", "PERMISO_DENEGADO", null);
                     apc.Estado = EstadosCyvezo.SinDatos;
-                    g contenedor = new g(apc, (UserControl)Aplicacion, panel);
+                    contenedorCyveZo contenedor = new contenedorCyveZo(apc, (UserControl)Aplicacion, panel);
                     contenedor.btAyuda.IsVisible = FuncionAyuda is object;
                     contenedor.MenuDiseño.IsVisible = FuncionDiseño is object;
                     apc.ErroresValidacion = new ErroresValidacion(contenedor.lpMensajes);
@@ -2095,7 +2101,7 @@ namespace zendaVex
             {
                 try
                 {
-                    indice = DataContext.GetType().GetProperty(IApCL.CampoIndice);
+                    indice = DataContext.GetType().GetProperty(IApCL.CampoIndice).GetValue(DataContext, null);
                 }
                 catch (Exception ex)
                 {
@@ -2104,7 +2110,7 @@ namespace zendaVex
                     ProjectData.ClearProjectError();
                 }
             }
-            BDContexto.Contexto_SavingChanges(GrupoDocumentos, TagsApARefrescar, Conversions.ToString(DocPanel.Tag), Aplicacion, Alta, indice);
+            if (DocPanel is object) BDContexto.Contexto_SavingChanges(GrupoDocumentos, TagsApARefrescar, Conversions.ToString(DocPanel.Tag), Aplicacion, Alta, indice);
         }
         public T f1<T>()
         {
@@ -2155,9 +2161,9 @@ namespace zendaVex
             if (dj is object && dj.GetType() == typeof(DevExpress.Xpf.Docking.DocumentPanel))
             {
                 object objeto = ((DocumentPanel)dj).Content;
-                if (objeto.GetType() == typeof(g))
+                if (objeto.GetType() == typeof(contenedorCyveZo))
                 {
-                    ApCyveZo apc = ((g)objeto).Aplicacion;
+                    ApCyveZo apc = ((contenedorCyveZo)objeto).Aplicacion;
                     if (apc.Refrescar & !apc.DeshabilitarRefresco)
                         apc.RefrescaUC();
                 }

@@ -174,5 +174,16 @@ namespace zendaVex
 
             Application.LoadComponent(this, resourceLocater);
         }
+
+        [DebuggerNonUserCode(), System.CodeDom.Compiler.GeneratedCode("PresentationBuildTasks", "4.0.0.0")]
+        void IComponentConnector.Connect(int connectionId, object target)
+        {
+            if (connectionId == 1)
+            {
+                SpreadsheetControl = (DevExpress.Xpf.Spreadsheet.SpreadsheetControl)target;
+                return;
+            }
+            _contentLoaded = true;
+        }
     }
 }

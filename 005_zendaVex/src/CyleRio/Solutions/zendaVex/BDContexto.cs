@@ -35,9 +35,9 @@ namespace zendaVex
                         if (query.Count() > 0)
                         {
                             var p = (DocumentPanel)query.First();
-                            if (p.Content.GetType() == typeof(ContenedorCabeceraLineas))
+                            if (p.Content.GetType() == typeof(contenedorCyveZo))
                             {
-                                var AplicacionEditada = ((ContenedorCabeceraLineas)p.Content).Aplicacion;
+                                var AplicacionEditada = ((contenedorCyveZo)p.Content).Aplicacion;
                                 if (!AplicacionEditada.DeshabilitarRefresco)
                                 {
                                     AplicacionEditada.uc.Dispatcher.BeginInvoke(
@@ -59,9 +59,9 @@ namespace zendaVex
                                     System.Windows.Threading.DispatcherPriority.SystemIdle);
                                 }
                             }
-                            else if (p.Content.GetType() == typeof(Informe))
+                            else if (p.Content.GetType() == typeof(f))
                             {
-                                var AplicacionEditada = ((Informe)p.Content)._Aplicacion;
+                                var AplicacionEditada = ((f)p.Content)._Aplicacion;
                                 if (!AplicacionEditada.DeshabilitarRefresco)
                                 {
                                     AplicacionEditada.uc.Dispatcher.BeginInvoke(
@@ -80,9 +80,9 @@ namespace zendaVex
                     foreach (var item in query)
                     {
                         var p = (DocumentPanel)item;
-                        if (p.Content.GetType() == typeof(ContenedorCabeceraLineas))
+                        if (p.Content.GetType() == typeof(contenedorCyveZo))
                         {
-                            var AplicacionEditada = ((ContenedorCabeceraLineas)p.Content).Aplicacion;
+                            var AplicacionEditada = ((contenedorCyveZo)p.Content).Aplicacion;
                             if (!AplicacionEditada.DeshabilitarRefresco) AplicacionEditada.uc.Dispatcher.InvokeAsync(new Action(delegate () { AplicacionEditada.RefrescaUC(false, true); }), System.Windows.Threading.DispatcherPriority.Background);
                         }
                         else if (p.Content.GetType() == typeof(ContenedorLineas))
@@ -94,9 +94,9 @@ namespace zendaVex
                             }),
                             System.Windows.Threading.DispatcherPriority.Background);
                         }
-                        else if (p.Content.GetType() == typeof(Informe))
+                        else if (p.Content.GetType() == typeof(f))
                         {
-                            var AplicacionEditada = ((Informe)p.Content)._Aplicacion;
+                            var AplicacionEditada = ((f)p.Content)._Aplicacion;
                             if (!AplicacionEditada.DeshabilitarRefresco) AplicacionEditada.uc.Dispatcher.InvokeAsync(
                                 new Action(delegate () {
                                 AplicacionEditada.RefrescaUC(false, true, Aplicacion, RegistroNuevo, idRegistro);
