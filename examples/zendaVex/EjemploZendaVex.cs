@@ -51,12 +51,8 @@ class FichaPersona : UserControl, IApCyveZo
     public string CampoIndice => "idPersona";
     public string NombreTablaBase => "personas";
     public ObjectContext ObtieneContexto(DatosConexionCliente dcn) => contexto = Utilidades.NuevaConexion(dcn.BasesDatos[0]);
-    public object ObtieneDataContext(object ValorCampoIndice, bool Background = false)
-    {
-        if (ValorCampoIndice == null) return new personas();
-        int id = (int)ValorCampoIndice;
-        return contexto.personas.First(p => p.idPersona == id);
-    }
+    public object ObtieneDataContext(object ValorCampoIndice, bool Background = false) =>
+        ValorCampoIndice == null ? new personas() : contexto.personas.Where("it.idPersona = @id", new ObjectParameter("id", ValorCampoIndice)).First();
     public void EstableceOrigenDatosAuxiliares(bool Background = false) { }
     public string ObtieneTituloPestaña() => ((personas)DataContext).Apellidos;
     public void EstableceApCyveZo(ApCyveZo ApCyveZo) { }
