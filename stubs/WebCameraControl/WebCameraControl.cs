@@ -1,4 +1,5 @@
-// Stand-in for WebEye.WebCameraControl (WPF web camera control): the members DXWInicio2 uses; it finds no camera.
+// Stand-in for WebEye.WebCameraControl (WPF web camera control): one camera instead of a device; while it captures,
+// GetCurrentImage gives a blank placeholder frame.
 using System;
 using System.Collections.Generic;
 using System.Windows.Controls;
@@ -11,23 +12,28 @@ namespace WebEye
 
     public class WebCameraControl : UserControl
     {
+        private static readonly WebCameraId camara = new WebCameraId();
+        private WebCameraId capturando;
+
         public IEnumerable<WebCameraId> GetVideoCaptureDevices()
         {
-            return new WebCameraId[0];
+            return new[] { camara };
         }
 
         public void StartCapture(WebCameraId camera)
         {
-            throw new InvalidOperationException("No hay cámara");
+            capturando = camera;
         }
 
         public void StopCapture()
         {
+            capturando = null;
         }
 
         public System.Drawing.Bitmap GetCurrentImage()
         {
-            throw new InvalidOperationException("No hay cámara");
+            if (capturando == null) throw new InvalidOperationException("La cámara no está capturando");
+            return new System.Drawing.Bitmap(640, 480);
         }
     }
 }
