@@ -405,7 +405,7 @@ namespace zendaVex
                         System.Windows.Input.Keyboard.FocusedElement.GetType() == typeof(InplaceBaseEdit))
                     {
 
-                        var Celda = (EditGridCellData)((FrameworkElement)sender).DataContext;
+                        var Celda = (EditGridCellData)((FrameworkElement)System.Windows.Input.Keyboard.FocusedElement).DataContext;
 
                         // activar enlazar fila
                         if (Celda.Value != null && Celda.Value.ToString() != "")

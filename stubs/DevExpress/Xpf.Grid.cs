@@ -95,6 +95,7 @@ namespace DevExpress.Xpf.Grid
     public class GridColumn : FrameworkContentElement
     {
         public string FieldName { get; set; }
+        public System.Windows.Data.BindingBase Binding { get; set; }
         public object Header { get; set; }
         public BaseEditSettings EditSettings { get; set; }
         public bool Visible { get; set; } = true;
