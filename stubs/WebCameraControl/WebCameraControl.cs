@@ -12,27 +12,26 @@ namespace WebEye
 
     public class WebCameraControl : UserControl
     {
-        private static readonly WebCameraId camara = new WebCameraId();
-        private WebCameraId capturando;
+        private bool capturando;
 
         public IEnumerable<WebCameraId> GetVideoCaptureDevices()
         {
-            return new[] { camara };
+            return new[] { new WebCameraId() };
         }
 
         public void StartCapture(WebCameraId camera)
         {
-            capturando = camera;
+            capturando = true;
         }
 
         public void StopCapture()
         {
-            capturando = null;
+            capturando = false;
         }
 
         public System.Drawing.Bitmap GetCurrentImage()
         {
-            if (capturando == null) throw new InvalidOperationException("La cámara no está capturando");
+            if (!capturando) throw new InvalidOperationException("La cámara no está capturando");
             return new System.Drawing.Bitmap(640, 480);
         }
     }
